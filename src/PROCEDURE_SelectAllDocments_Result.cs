@@ -1,0 +1,22 @@
+using System;
+
+namespace SYLERO.CarManager.ServiceHost.Entity
+{
+    /// <summary>
+    /// Row shape of a stored-query result. DocmentId is a String here, unlike the Int32 ids in the
+    /// tables.
+    /// </summary>
+    public  class PROCEDURE_SelectAllDocments_Result
+    {
+        public String DocmentId { get; set; }
+        public String DocmentName { get; set; }
+        public String FilePath { get; set; }
+        public Nullable<Int32> ProjectId { get; set; }
+        public Nullable<Int32> Type { get; set; }
+        public Nullable<DateTime> Datetime { get; set; }
+        public Nullable<Double> FileSize { get; set; }
+        public Byte[] FileIcon { get; set; }
+        public String SystemName { get; set; }
+        public String SystemNo { get; set; }
+    }
+}
