@@ -84,8 +84,9 @@ namespace ModelGen
                     columns.Select(p => Property(Ssdl, p, view))));
                 csdlContainer.Add(new XElement(Csdl + "EntitySet", new XAttribute("Name", set.Value), new XAttribute("EntityType", "Self." + name)));
                 ssdlContainer.Add(new XElement(Ssdl + "EntitySet", new XAttribute("Name", name), new XAttribute("EntityType", "Self." + name),
-                    new XAttribute("Schema", "dbo"), view ? new XElement(Ssdl + "DefiningQuery", "SELECT " + string.Join(", ",
-                        columns.Select(p => "[" + name + "].[" + p.Name + "] AS [" + p.Name + "]")) + " FROM [dbo].[" + name + "] AS [" + name + "]") : null));
+                    view ? (object)new XElement(Ssdl + "DefiningQuery", "SELECT " + string.Join(", ",
+                        columns.Select(p => "[" + name + "].[" + p.Name + "] AS [" + p.Name + "]")) + " FROM [dbo].[" + name + "] AS [" + name + "]")
+                        : new XAttribute("Schema", "dbo")));
                 mslContainer.Add(new XElement(Msl + "EntitySetMapping", new XAttribute("Name", set.Value),
                     new XElement(Msl + "EntityTypeMapping", new XAttribute("TypeName", Model + "." + name),
                         new XElement(Msl + "MappingFragment", new XAttribute("StoreEntitySet", name), ScalarMappings(columns)))));
