@@ -62,8 +62,7 @@ namespace SqlServerStandIn
         {
             DbCommand sqlServer = SqlProviderServices.Instance.CreateCommandDefinition(providerManifest, commandTree).CreateCommand();
             string text = sqlServer.CommandType == CommandType.StoredProcedure ? "SELECT * FROM " + sqlServer.CommandText : sqlServer.CommandText;
-            var parameters = sqlServer.Parameters.Cast<DbParameter>().Select(p => new SqliteParameter(p.ParameterName, p.Value ?? DBNull.Value)).ToArray();
-            return new Definition(text, parameters, ResultTypes(commandTree));
+            return new Definition(text, sqlServer.Parameters.Cast<DbParameter>().ToArray(), ResultTypes(commandTree));
         }
 
         /// <summary>The CLR type of each column that the tree returns, or null where it says none.</summary>
@@ -115,10 +114,10 @@ namespace SqlServerStandIn
         class Definition : DbCommandDefinition
         {
             readonly string text;
-            readonly SqliteParameter[] parameters;
+            readonly DbParameter[] parameters;
             readonly Type[] resultTypes;
 
-            public Definition(string text, SqliteParameter[] parameters, Type[] resultTypes)
+            public Definition(string text, DbParameter[] parameters, Type[] resultTypes)
             {
                 this.text = text;
                 this.parameters = parameters;
@@ -128,8 +127,8 @@ namespace SqlServerStandIn
             public override DbCommand CreateCommand()
             {
                 var command = new StandInCommand { CommandText = text, ResultTypes = resultTypes };
-                foreach (SqliteParameter p in parameters)
-                    command.Parameters.Add(new SqliteParameter(p.ParameterName, p.Value));
+                foreach (DbParameter p in parameters)
+                    command.Parameters.Add(new SqliteParameter(p.ParameterName, p.Value ?? DBNull.Value));
                 return command;
             }
         }

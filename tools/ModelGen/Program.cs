@@ -157,15 +157,17 @@ namespace ModelGen
             return e;
         }
 
+        static string AssociationName(string[] r) => "FK_" + r[2] + "_" + r[0];
+
         static XElement Navigation(string[] relation, string name, string from, string to)
         {
             return new XElement(Csdl + "NavigationProperty", new XAttribute("Name", name),
-                new XAttribute("Relationship", "Self.FK_" + relation[2] + "_" + relation[0]), new XAttribute("FromRole", from), new XAttribute("ToRole", to));
+                new XAttribute("Relationship", "Self." + AssociationName(relation)), new XAttribute("FromRole", from), new XAttribute("ToRole", to));
         }
 
         static XElement Association(XNamespace ns, string[] r, bool required)
         {
-            return new XElement(ns + "Association", new XAttribute("Name", "FK_" + r[2] + "_" + r[0]),
+            return new XElement(ns + "Association", new XAttribute("Name", AssociationName(r)),
                 new XElement(ns + "End", new XAttribute("Role", r[0]), new XAttribute("Type", "Self." + r[0]), new XAttribute("Multiplicity", required ? "1" : "0..1")),
                 new XElement(ns + "End", new XAttribute("Role", r[2]), new XAttribute("Type", "Self." + r[2]), new XAttribute("Multiplicity", "*")),
                 new XElement(ns + "ReferentialConstraint",
@@ -175,7 +177,7 @@ namespace ModelGen
 
         static XElement AssociationSet(XNamespace ns, string[] r, string principalSet, string dependentSet)
         {
-            return new XElement(ns + "AssociationSet", new XAttribute("Name", "FK_" + r[2] + "_" + r[0]), new XAttribute("Association", "Self.FK_" + r[2] + "_" + r[0]),
+            return new XElement(ns + "AssociationSet", new XAttribute("Name", AssociationName(r)), new XAttribute("Association", "Self." + AssociationName(r)),
                 new XElement(ns + "End", new XAttribute("Role", r[0]), new XAttribute("EntitySet", principalSet)),
                 new XElement(ns + "End", new XAttribute("Role", r[2]), new XAttribute("EntitySet", dependentSet)));
         }
