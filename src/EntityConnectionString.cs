@@ -90,9 +90,8 @@ namespace SYLERO.CarManager.ServiceHost.Entity
 
         private static string GetServiceConfig(string key)
         {
-            // The path is BaseDirectory + "Config" + separator + "ServiceConfig.xml". It relies on
-            // BaseDirectory ending in a separator.
-            string filename = string.Format(@"{0}Config{1}ServiceConfig.xml", AppDomain.CurrentDomain.BaseDirectory, Path.DirectorySeparatorChar);
+            // The path is BaseDirectory/Config/ServiceConfig.xml, whether or not BaseDirectory ends in a separator.
+            string filename = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "ServiceConfig.xml");
             if (!File.Exists(filename))
             {
                 //元数据XML文件不存在

@@ -1,6 +1,6 @@
 -- Database objects of SYLEROCarManager that are not tables (T-SQL for SQL Server).
 -- The tables come from the model: run this after Database.CreateIfNotExists(), one batch
--- (between GO lines) at a time.
+-- (between GO lines) at a time. Columns of a view that its class holds as int, not int?, give 0 for NULL.
 
 CREATE VIEW [dbo].[BorrowStaticView] AS
 SELECT b.[DeviceId] AS [Id], MAX(b.[FactoryName]) AS [FactoryName], MAX(b.[ModelName]) AS [ModelName], SUM(b.[Num]) AS [BorrowNum]
@@ -17,11 +17,12 @@ GROUP BY m.[Id], m.[No], m.[Name]
 GO
 
 CREATE VIEW [dbo].[ProductionSystemRecordView] AS
-SELECT r.[Id], r.[No], r.[DeliverManagerId], s.[ProductionSystemId] AS [Expr1], r.[Status], r.[State],
-    s.[ProductStatus] AS [pStatus], p.[Id] AS [productionId], p.[Name] AS [productionName], p.[No] AS [productionNo],
-    p.[ProjectId] AS [OutProjectId], r.[ProjectId], r.[IsScrap], s.[IsDelete], r.[ChargerId], r.[ProductionSystemId],
-    r.[IsDelete] AS [IsRecodeDelete], r.[InerCheckDate], r.[DeliverDate], r.[CheckDate], r.[Remark],
-    j.[ProjectName], s.[SystemName], s.[SystemId], s.[SystemNo], j.[ProjectNo], s.[TypeId] AS [SystemTypeId],
+SELECT r.[Id], r.[No], r.[DeliverManagerId], s.[ProductionSystemId] AS [Expr1], COALESCE(r.[Status], 0) AS [Status], COALESCE(r.[State], 0) AS [State],
+    COALESCE(s.[ProductStatus], 0) AS [pStatus], p.[Id] AS [productionId], p.[Name] AS [productionName], p.[No] AS [productionNo],
+    COALESCE(p.[ProjectId], 0) AS [OutProjectId], COALESCE(r.[ProjectId], 0) AS [ProjectId], COALESCE(r.[IsScrap], 0) AS [IsScrap],
+    COALESCE(s.[IsDelete], 0) AS [IsDelete], COALESCE(r.[ChargerId], 0) AS [ChargerId], r.[ProductionSystemId],
+    COALESCE(r.[IsDelete], 0) AS [IsRecodeDelete], r.[InerCheckDate], r.[DeliverDate], r.[CheckDate], r.[Remark],
+    j.[ProjectName], s.[SystemName], COALESCE(s.[SystemId], 0) AS [SystemId], s.[SystemNo], j.[ProjectNo], s.[TypeId] AS [SystemTypeId],
     r.[SystemModel], r.[ProductorId], r.[CheckerId], r.[DebugerId]
 FROM [dbo].[ProductionSystemRecode] AS r
 INNER JOIN [dbo].[ProductionSystem] AS s ON s.[Id] = r.[ProductionSystemId]

@@ -79,11 +79,13 @@ namespace SYLERO.CarManager.ServiceHost.Entity.Tests
             using (var db = new SYLEROCarManagerEntities())
             {
                 db.DeviceOutStorageRenews.Add(new DeviceOutStorageRenew { Id = "RENEW-2" });
+                db.DeviceOutStorageRenews.Add(new DeviceOutStorageRenew { Id = "N" });
                 db.SaveChanges();
             }
             using (var db = new SYLEROCarManagerEntities())
             {
                 Assert.Equal("RENEW-2", db.DeviceOutStorageRenews.Single(r => r.Id == "RENEW-2").Id);
+                Assert.Equal("N", db.DeviceOutStorageRenews.Single(r => r.Id == "N").Id);
                 db.DeviceOutStorageRenews.Add(new DeviceOutStorageRenew { Id = "RENEW-2" });
                 Assert.Throws<DbUpdateException>(() => db.SaveChanges());
             }

@@ -17,9 +17,8 @@ namespace SYLERO.CarManager.ServiceHost.Entity.Tests
         /// <summary>"secret", DES-encrypted with the library's key, as hex bytes joined by '-'.</summary>
         public const string SecretPassword = "3D-38-20-C4-AC-60-24-2A";
 
-        // Where the library reads it: the base folder and "Config" joined as they are (this test host
-        // gives a base folder with no separator at its end).
-        static readonly string FilePath = AppDomain.CurrentDomain.BaseDirectory + "Config" + Path.DirectorySeparatorChar + "ServiceConfig.xml";
+        // This test host gives a base folder with no separator at its end.
+        static readonly string FilePath = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Config", "ServiceConfig.xml");
 
         static Settings()
         {

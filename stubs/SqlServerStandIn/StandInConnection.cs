@@ -59,7 +59,8 @@ namespace SqlServerStandIn
         {
             if (string.IsNullOrEmpty(sql))
                 return sql;
-            sql = Regex.Replace(sql.Replace("[dbo].", ""), @"\bN'", "'");
+            // N'..' to '..', one whole literal at a time, so that an N' inside a literal stays.
+            sql = Regex.Replace(sql.Replace("[dbo].", ""), @"(\bN)?('(?:[^']|'')*')", "$2");
             sql = Regex.Replace(sql, @"^(\s*)DELETE \[", "$1DELETE FROM [", RegexOptions.Multiline);
             sql = Regex.Replace(sql, @"^(\s*)INSERT \[", "$1INSERT INTO [", RegexOptions.Multiline);
             sql = Regex.Replace(sql, @"CREATE PROCEDURE (\[\w+\]) AS", "CREATE VIEW $1 AS");
